@@ -21,7 +21,14 @@ public static class Input {
     public static int touchCount => touches.Length;
 }
 
-public class GameObject {}
+public class GameObject {
+    public Rigidbody2D rigidbody2D = new();
+}
+
+public class Rigidbody2D {
+    public Vector2 force;
+    public void AddForce(Vector2 push) { force += push; }
+}
 
 public class AndroidJavaObject {
     string unitId;
